@@ -1,0 +1,9 @@
+namespace MadLevelManager {
+
+using UnityEngine;
+
+public class MadText : MonoBehaviour {
+    public string text;
+}
+
+}
